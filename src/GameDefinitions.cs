@@ -246,7 +246,7 @@ public static class GameDefinitions {
 
 
         gameDelegate.Upgrades.Add(new UpgradeDefinition("Higgs-Gluon Repolarization", "Quantum Dephasers are 50% efficient.", 200000000000000, 25, 1.5, new UpgradeRequirement(BuildingType.QuantumDephaser, 80), gameDelegate));
-        gameDelegate.Upgrades.Add(new UpgradeDefinition("Pair-Instability Research", "+4000000 executions per Magnetar Hypernova.", 2000000000000, 26, 50000, new UpgradeRequirement(BuildingType.MagnetarHypernova, 5), gameDelegate));
+        gameDelegate.Upgrades.Add(new UpgradeDefinition("Pair-Instability Research", "+4000000 executions per Magnetar Hypernova.", 2000000000000, 26, 4000000, new UpgradeRequirement(BuildingType.MagnetarHypernova, 5), gameDelegate));
         gameDelegate.Upgrades.Add(new UpgradeDefinition("X-ray Pulsars", "Magnetar Hypernovae are 50% more efficient.", 20000000000000, 27, 1.5, new UpgradeRequirement(BuildingType.MagnetarHypernova, 15), gameDelegate));
         gameDelegate.Upgrades.Add(new UpgradeDefinition("Fluid-crust Glitch Acceleration", "Magnetar Hypernovae are twice as efficient.", 200000000000000, 27, 2, new UpgradeRequirement(BuildingType.MagnetarHypernova, 25), gameDelegate));
         gameDelegate.Upgrades.Add(new UpgradeDefinition("Super-Eddington Driver", "Magnetar Hypernovae are twice as efficient.", 2000000000000000, 27, 2, new UpgradeRequirement(BuildingType.MagnetarHypernova, 50), gameDelegate));

@@ -43,6 +43,7 @@ public class ExecutionerTests
 		Assert.Equal(Enumerable.Range(first, vice), upgrades.Take(vice).Select(u => u.id).OrderBy(id => id));
 		Assert.Equal(Enumerable.Range(first + vice, upgrades.Count - vice), upgrades.Skip(vice).Select(u => u.id));
 		Assert.Equal("Subglacial Fissures", upgrades.Last().name);
+		Assert.Equal(4000000, upgrades.Single(u => u.name == "Pair-Instability Research").upgradeAmount);
 	}
 
 	[Fact]
