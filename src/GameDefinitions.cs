@@ -320,7 +320,7 @@ public static class GameDefinitions {
             for (int i = 0; i < gameDelegate.Upgrades.Count; i++)
             {
                 //if the upgrade is an afk upgrade and is purchased
-                if(gameDelegate.Upgrades[i].upgradeCategory==12 && gameDelegate.Upgrades[i].purchased == true)
+                if(gameDelegate.Upgrades[i].upgradeCategory == (int)UpgradeEnum.AFKPercent && gameDelegate.Upgrades[i].purchased == true)
                 {
                     numAFKUpgradesPurchased+=1;
                 }
